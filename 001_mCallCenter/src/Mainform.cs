@@ -8,17 +8,11 @@ using mCallCenter.Comm;
 using System.Diagnostics;
 using mCallCenter.LianXiRen;
 using mCallCenter.XiTongSheZhi;
-using mCallCenter.ChuangJian;
 using mCallCenter.LuYinGuanLi;
-using mCallCenter.XinJianHuiYi;
 using mCallCenter.JiLuChaXun;
-using mCallCenter.Comm.Usr;
-using mCallCenter.Comm.Config;
-using mCallCenter.Comm.Db;
 using mCallCenter.WebR;
 using System.IO.Ports;
 
-using CheckJBHM;
 using mCallCenter.DianHua;
 using mCallCenter.Comm.Sokect;
 using mCallCenter.ZhuanJie;

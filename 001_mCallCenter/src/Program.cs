@@ -8,9 +8,67 @@ using System.Net.NetworkInformation;
 using System.Text;
 using System.Media;
 using System.Xml;
+using System.Data;
+using mCallCenter.Comm.Sokect;
 
 namespace mCallCenter
 {
+    static class Program
+    {
+        public static Member member = new Member();
+        public static bool LoginOk = false;
+        public static mainform mf;
+        public static MessageCenter mcenter = new MessageCenter();
+        public static bool WhForm = false;
+
+        /// <summary>
+        /// 应用程序的主入口点：mCallCenter.exe 登录名 密码
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            try
+            {
+                if (args.Length < 2 || !Login(args[0], args[1]))
+                {
+                    MessageBox.Show("登录名或密码错误", "登陆");
+                    return;
+                }
+            }
+            catch
+            {
+                MessageBox.Show("错误1001，与服务器连接超时", "登陆");
+                return;
+            }
+            mf = new mainform();
+            Application.Run(mf);
+        }
+
+        /// <summary>
+        /// Fills member from the row the service returns for this login. No row means the login
+        /// was refused.
+        /// </summary>
+        public static bool Login(string username, string password)
+        {
+            DataSet ds = sys.s.Login(username, password);
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0) return false;
+            DataRow row = ds.Tables[0].Rows[0];
+            member.tm_UserId = Convert.ToInt32(row["tm_UserId"]);
+            member.tm_TrueName = row["tm_TrueName"].ToString();
+            member.tm_ComUserId = Convert.ToInt32(row["tm_ComUserId"]);
+            member.tm_RepBingNum = row["tm_RepBingNum"].ToString();
+            member.tm_YhtId = Convert.ToInt32(row["tm_YhtId"]);
+            member.tm_Type = Convert.ToInt32(row["tm_Type"]);
+            member.tm_manageid = Convert.ToInt32(row["tm_manageid"]);
+            member.tm_EmpbindState = Convert.ToInt32(row["tm_EmpbindState"]);
+            member.tm_RepSproState = Convert.ToInt32(row["tm_RepSproState"]);
+            LoginOk = true;
+            return true;
+        }
+    }
+
     public class Member
     {
         public int tm_UserId;

@@ -49,6 +49,33 @@ namespace mCallCenter.Comm
             }
             catch(Exception) { return false; }
         }
+        /// <summary>
+        /// The row of LxrInfo whose mobile, office or home number is num, as given or with leading
+        /// zeros stripped, so "0755123" also matches a stored "755123". The last match wins; -1
+        /// when none matches.
+        /// </summary>
+        public static int FindLxr(string num)
+        {
+            int index = -1;
+            if (LxrInfo.Tables.Count > 0)
+            {
+                DataRowCollection rows = LxrInfo.Tables[0].Rows;
+                for (int i = 0; i < rows.Count; i++)
+                {
+                    if (rows[i]["tm_Mobile"].Equals(num) ||
+                        rows[i]["tm_Mobile"].Equals(num.TrimStart('0')) ||
+                        rows[i]["tm_OfficeTel"].Equals(num) ||
+                        rows[i]["tm_OfficeTel"].Equals(num.TrimStart('0')) ||
+                        rows[i]["tm_HomeTel"].Equals(num) ||
+                        rows[i]["tm_HomeTel"].Equals(num.TrimStart('0')))
+                    {
+                        index = i;
+                    }
+                }
+            }
+            return index;
+        }
+
         public static bool IsMobilePhone(string input)
         {
             // Needs exactly 11 characters, e.g. 13812345678 matches.

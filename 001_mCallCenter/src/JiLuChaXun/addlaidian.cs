@@ -16,26 +16,12 @@ namespace mCallCenter.JiLuChaXun
                 DataGridView1 = _dv;
                 calltype.SelectedIndex = 0;
                 string LDNum = txtLDNum.Text = Program.member.tm_caller;
-                DataSet LxrData = ComData.LxrInfo;
-                if (LxrData.Tables.Count > 0)
+                int i = ComData.FindLxr(LDNum);
+                if (i >= 0)
                 {
-                    for (int i = 0; i < LxrData.Tables[0].Rows.Count; i++)
-                    {
-                        // Matches the caller's number against the mobile, office and home columns,
-                        // both as given and with leading zeros stripped, so "0755123" also matches
-                        // a stored "755123". Every matching row overwrites the name and note, so
-                        // the last match wins.
-                        if (LxrData.Tables[0].Rows[i]["tm_Mobile"].Equals(LDNum) ||
-                            LxrData.Tables[0].Rows[i]["tm_Mobile"].Equals(LDNum.TrimStart('0')) ||
-                            LxrData.Tables[0].Rows[i]["tm_OfficeTel"].Equals(LDNum) ||
-                            LxrData.Tables[0].Rows[i]["tm_OfficeTel"].Equals(LDNum.TrimStart('0')) ||
-                            LxrData.Tables[0].Rows[i]["tm_HomeTel"].Equals(LDNum) ||
-                            LxrData.Tables[0].Rows[i]["tm_HomeTel"].Equals(LDNum.TrimStart('0')))
-                        {
-                            this.txtbz.Text = LxrData.Tables[0].Rows[i]["Tm_Note"] == null ? "" : LxrData.Tables[0].Rows[i]["Tm_Note"].ToString();
-                            txtKHName.Text = LxrData.Tables[0].Rows[i]["tm_Name"] == null ? "" : LxrData.Tables[0].Rows[i]["tm_Name"].ToString();
-                        }
-                    }
+                    DataRow row = ComData.LxrInfo.Tables[0].Rows[i];
+                    this.txtbz.Text = row["Tm_Note"] == null ? "" : row["Tm_Note"].ToString();
+                    txtKHName.Text = row["tm_Name"] == null ? "" : row["tm_Name"].ToString();
                 }
             }
             catch (Exception es)

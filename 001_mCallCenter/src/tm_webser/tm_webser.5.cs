@@ -6,10 +6,6 @@ namespace mCallCenter.tm_webser {
     using System.Web.Services.Protocols;
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="tm_webserSoap", Namespace="http://callservice.example/")]
     public partial class tm_webser : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://callservice.example/TM_ModOCNum", RequestNamespace="http://callservice.example/", ResponseNamespace="http://callservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

@@ -213,6 +213,19 @@ namespace mCallCenter.tm_webser {
         public event TM_AddNumCallInResCompletedEventHandler TM_AddNumCallInResCompleted;
 
         public event TM_DelNumCallInResCompletedEventHandler TM_DelNumCallInResCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
 	}
 	
 }

@@ -6,10 +6,6 @@ namespace mCallCenter.webty {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="TmWebServicesTYSoap", Namespace="http://tempuri.org/")]
     public partial class TmWebServicesTY : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event getDepartTYCompletedEventHandler getDepartTYCompleted;

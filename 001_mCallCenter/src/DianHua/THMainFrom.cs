@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace mCallCenter.DianHua
+{
+    public class THMainFrom : Form
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace mCallCenter.JiLuChaXun
+{
+    public class JiLuChaXun : Form
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace mCallCenter.LuYinGuanLi
+{
+    public class LuYinGuanLi : Form
+    {
+    }
+}

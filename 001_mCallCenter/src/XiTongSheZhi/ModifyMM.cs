@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace mCallCenter.XiTongSheZhi
+{
+    public class ModifyMM : Form
+    {
+    }
+}
