@@ -1602,39 +1602,48 @@ namespace mCallCenter.tm_webser {
         }
     }
     
+    // XmlSerializer refuses an enum without members, and one such type stops the whole proxy
+    // from being built. The service's values are named nowhere here, so each enum holds one
+    // placeholder value.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://callservice.example/")]
     public enum TM_OutCallType {
+        Unknown,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://callservice.example/")]
     public enum TM_RegMemberType {
+        Unknown,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://callservice.example/")]
     public enum TM_MemberSource {
+        Unknown,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://callservice.example/")]
     public enum TM_BindNumType {
+        Unknown,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://callservice.example/")]
     public enum TM_BindType {
+        Unknown,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://callservice.example/")]
     public enum TM_NumDispType {
+        Unknown,
     }
 }
