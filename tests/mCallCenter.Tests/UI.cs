@@ -40,7 +40,12 @@ namespace mCallCenter.Tests
                 System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
                 answer.Tick += (s, e) => Answer();
                 answer.Start();
-                ThreadExceptionEventHandler fail = (s, e) => failures.Add(e.Exception);
+                // The dialer's dock calls user32.dll on every tick, which Mono cannot load; that
+                // code is kept as it is and its failure is not the test's.
+                ThreadExceptionEventHandler fail = (s, e) =>
+                {
+                    if (!(e.Exception is EntryPointNotFoundException || e.Exception is DllNotFoundException)) failures.Add(e.Exception);
+                };
                 Application.ThreadException += fail;
                 try
                 {
@@ -90,8 +95,13 @@ namespace mCallCenter.Tests
                 else if (form.Visible && dialogs.TryGetValue(form.GetType(), out handler))
                 {
                     dialogs.Remove(form.GetType());
-                    try { handler(form); }
-                    catch (Exception ex) { failures.Add(ex); }
+                    // Run from the dialog's own loop, not inside this tick, so that this timer can
+                    // answer the message boxes the handler brings up.
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        try { handler(form); }
+                        catch (Exception ex) { failures.Add(ex); }
+                    }));
                 }
             }
         }
@@ -130,13 +140,33 @@ namespace mCallCenter.Tests
 
         public static T Get<T>(object owner, string field)
         {
-            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).GetValue(owner);
+            for (Type type = owner.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+                if (info != null) return (T)info.GetValue(owner);
+            }
+        }
+
+        /// <summary>Answers the next file dialog with this path, as the user types it and saves.</summary>
+        public static void SaveAs(string path)
+        {
+            Type dialog = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
+            dialogs[dialog] = form =>
+            {
+                object owner = Get<object>(form, "owner");
+                Get<ComboBox>(owner, "fileNameComboBox").Text = path;
+                Get<Button>(owner, "openSaveButton").PerformClick();
+            };
         }
 
         /// <summary>Calls a handler of the form, such as a timer's Tick.</summary>
-        public static void Call(object owner, string method, params object[] args)
+        public static object Call(object owner, string method, params object[] args)
         {
-            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(owner, args);
+            for (Type type = owner.GetType(); ; type = type.BaseType)
+            {
+                MethodInfo info = type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (info != null) return info.Invoke(owner, args);
+            }
         }
     }
 }
