@@ -1,5 +1,7 @@
 using System.Data;
 using System.ServiceModel;
+using System.Xml;
+using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace CallCenterStub;
@@ -29,7 +31,7 @@ public interface ITmServices
     [OperationContract] [return: XmlElement("DelContactResult")]
     bool DelContact(string ids);
     [OperationContract] [return: XmlElement("importLXRResult")]
-    int importLXR(DataSet ds, int yhtid, int userid);
+    int importLXR(Sheet ds, int yhtid, int userid);
     [OperationContract] [return: XmlElement("getAcountResult")]
     decimal getAcount(int yhtid);
     [OperationContract] [return: XmlElement("GetMobileInfoResult")]
@@ -168,13 +170,15 @@ public class TmServices : ITmServices
     /// <summary>
     /// Adds a contact per row of a sheet with the template's header row (a row without a name
     /// is skipped). 1 when any was added, 0 for a sheet of another shape or with no names.
+    /// The sheet is read through Sheet: SoapCore hands a DataSet parameter over as null.
     /// </summary>
-    public int importLXR(DataSet ds, int yhtid, int userid)
+    public int importLXR(Sheet ds, int yhtid, int userid)
     {
+        DataSet sheet = ds.Data;
         string[] head = { "联系人", "手机", "公司电话", "性别", "地址", "宅电", "Email", "QQ", "MSN", "生日", "公司名称", "行业", "职务", "爱好", "备注" };
-        if (ds == null || ds.Tables.Count == 0 || head.Any(h => !ds.Tables[0].Columns.Contains(h))) return 0;
+        if (sheet.Tables.Count == 0 || head.Any(h => !sheet.Tables[0].Columns.Contains(h))) return 0;
         int added = 0;
-        foreach (DataRow row in ds.Tables[0].Rows)
+        foreach (DataRow row in sheet.Tables[0].Rows)
         {
             string Cell(string h) => row[h].ToString().Trim();
             if (Cell("联系人") == "") continue;
@@ -275,4 +279,26 @@ public class TmServices : ITmServices
             return ds;
         }
     }
+}
+
+/// <summary>A DataSet parameter as the client writes it: its schema, then its diffgram.</summary>
+public class Sheet : IXmlSerializable
+{
+    public DataSet Data = new DataSet();
+
+    public XmlSchema GetSchema() => null;
+
+    public void ReadXml(XmlReader reader)
+    {
+        if (reader.IsEmptyElement) { reader.Read(); return; }
+        reader.ReadStartElement();
+        reader.MoveToContent();
+        Data.ReadXmlSchema(reader);
+        reader.MoveToContent();
+        // Reading the diffgram also reads past the end of the parameter's element.
+        Data.ReadXml(reader, XmlReadMode.DiffGram);
+        if (reader.NodeType == XmlNodeType.EndElement) reader.ReadEndElement();
+    }
+
+    public void WriteXml(XmlWriter writer) => throw new NotSupportedException();
 }
