@@ -1,3 +1,4 @@
+// Stand-in for mCallCenter's outside parties (see Program.cs): the telephony gateway.
 using System.Net;
 using System.Net.Sockets;
 using System.Text;

@@ -1,3 +1,4 @@
+// Stand-in for mCallCenter's outside parties (see Program.cs): its state, seeded from seed.json.
 using System.Data;
 using System.Globalization;
 using System.Text.Json;

@@ -1,3 +1,4 @@
+// Stand-in for mCallCenter's outside parties (see Program.cs): the tm_webser web service.
 using System.Data;
 using System.ServiceModel;
 using System.Xml.Serialization;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace mCallCenter.Tests
 {
     /// <summary>
-    /// Runs a test on a thread of its own with a message loop, as the program's forms need, and
+    /// Runs a test on the UI thread with a message loop, as the program's forms need, and
     /// answers the modal windows the program opens: every message box is closed and its text kept
     /// in Boxes; a dialog of a type given to OnDialog is handed to that handler once.
     /// </summary>
@@ -40,12 +40,7 @@ namespace mCallCenter.Tests
                 System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
                 answer.Tick += (s, e) => Answer();
                 answer.Start();
-                // The dialer's dock calls user32.dll on every tick, which Mono cannot load; that
-                // code is kept as it is and its failure is not the test's.
-                ThreadExceptionEventHandler fail = (s, e) =>
-                {
-                    if (!(e.Exception is EntryPointNotFoundException || e.Exception is DllNotFoundException)) failures.Add(e.Exception);
-                };
+                ThreadExceptionEventHandler fail = (s, e) => failures.Add(e.Exception);
                 Application.ThreadException += fail;
                 try
                 {
