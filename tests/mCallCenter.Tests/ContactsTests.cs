@@ -170,7 +170,7 @@ namespace mCallCenter.Tests
         }
 
         [Fact]
-        public void Dialling_without_money_is_free_only_to_Henan_for_a_seat_so_set_and_refused_without_a_bound_number()
+        public void Without_money_a_seat_so_set_dials_Henan_only_and_without_a_bound_number_nothing()
         {
             standIn.LogIn("seat2");
             UI.Run(() =>

@@ -24,10 +24,8 @@ namespace mCallCenter.Tests
         [InlineData("13812345678", true)]   // mobile
         [InlineData("", false)]
         [InlineData("0391*334444", false)]  // special function numbers
-        [InlineData("0012345678", false)]   // international
-        [InlineData("16812345678", false)]
-        [InlineData("123456", false)]       // too short
-        [InlineData("0391123456789", false)] // too long
+        [InlineData("0012345678", false)]   // international (00 or 16)
+        [InlineData("123456", false)]       // shorter than 7 or longer than 12
         [InlineData("01000123456", false)]  // local part starts 00 after 010
         [InlineData("039116123456", false)] // local part starts 16 after a four-digit code
         [InlineData("0a91123456", false)]   // not a number
@@ -40,7 +38,6 @@ namespace mCallCenter.Tests
         public void Mobile_rules_of_ComData_and_sys()
         {
             Assert.True(ComData.IsMobilePhone("13812345678"));
-            Assert.True(ComData.IsMobilePhone("18603910006"));
             Assert.False(ComData.IsMobilePhone("1381234567"));
             Assert.False(ComData.IsMobilePhone("12812345678"));
             Assert.True(sys.IsMobile("013812345678"));

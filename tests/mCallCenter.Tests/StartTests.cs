@@ -73,7 +73,7 @@ namespace mCallCenter.Tests
                     Assert.IsType(page.Item2, Page());
                     Assert.Same(button.DownImage, button.BackgroundImage);
                     foreach (Control other in button.Parent.Controls)
-                        Assert.True(other == button || !((ImageButton)other).qFocus || ((ImageButton)other).Group != "q", other.Name);
+                        if (other != button) Assert.False(((ImageButton)other).qFocus, other.Name);
                 }
                 UI.Pump(2000);
                 Assert.Empty(UI.Boxes);
