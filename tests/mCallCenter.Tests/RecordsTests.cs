@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using mCallCenter.Comm;
@@ -23,15 +24,30 @@ namespace mCallCenter.Tests
         {
             laidianxinxi page = new laidianxinxi();
             page.Show();
-            UI.Until(() => UI.Get<Label>(page, "msg").Text == "查询完成");
+            Loaded(page);
             return page;
         }
 
         static void Query(laidianxinxi page)
         {
             UI.Get<Label>(page, "msg").Text = "";
+            UI.Get<Label>(page, "rcount").Text = "";
             UI.Click(UI.Get<ImageButton>(page, "imageButton1"));
-            UI.Until(() => UI.Get<Label>(page, "msg").Text == "查询完成");
+            Loaded(page);
+        }
+
+        /// <summary>
+        /// Waits until a query has put its last row in the grid: "查询完成" comes first, and the
+        /// count label follows row by row, so it reaches the result's size only at the end.
+        /// </summary>
+        static void Loaded(laidianxinxi page)
+        {
+            UI.Until(() =>
+            {
+                DataSet ds = UI.Get<DataSet>(page, "ds");
+                int rows = ds == null || ds.Tables.Count == 0 ? 0 : ds.Tables[0].Rows.Count;
+                return UI.Get<Label>(page, "msg").Text == "查询完成" && UI.Get<Label>(page, "rcount").Text == rows.ToString();
+            });
         }
 
         [Fact]
@@ -112,8 +128,11 @@ namespace mCallCenter.Tests
                 Assert.Equal("已回访", grid[6, 0].Value);
 
                 grid.Rows[0].Selected = true;
+                UI.Get<Label>(page, "msg").Text = "";
+                UI.Get<Label>(page, "rcount").Text = "";
                 UI.Click(UI.Get<ImageButton>(page, "imgdel"));
                 Assert.Contains("操作成功！", UI.Boxes);
+                Loaded(page);
                 Query(page);
                 Assert.Empty(grid.Rows);
             });

@@ -257,9 +257,9 @@ namespace mCallCenter.JiLuChaXun
                     {
                     }
                 }
+                dataGridView1.Rows.Clear();
                 ThreadPool.QueueUserWorkItem(delegate(object o)
                 {
-                    dataGridView1.Rows.Clear();
                     ds = ser.getCustomRecord("100000", "1", "0", 0, "", "", btime.Value, etime.Value, Program.member.tm_YhtId);
                     s_getCallLogCompleted(null, null);
                 });
@@ -302,9 +302,9 @@ namespace mCallCenter.JiLuChaXun
                     if (iresult > 0)
                     {
                         MessageBox.Show("操作成功！", "提示");
+                        dataGridView1.Rows.Clear();
                         ThreadPool.QueueUserWorkItem(delegate(object o)
                         {
-                            dataGridView1.Rows.Clear();
                             ds = ser.getCustomRecord("100000", "1", "0", 0, "", "", btime.Value, etime.Value, Program.member.tm_YhtId);
                             s_getCallLogCompleted(null, null);
                         });
