@@ -50,6 +50,8 @@ namespace mCallCenter.ZhuanJie
                 MessageBox.Show("错误1041，与服务器连接超时", "提示");
                 return;
             }
+            // Mono stacks the child windows in their designed order only once all are mapped; empty AutoSize labels are not.
+            foreach (Control c in Controls) { c.Hide(); c.Show(); }
         }
 
         private void fenzubind()
