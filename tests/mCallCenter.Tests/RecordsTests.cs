@@ -28,11 +28,12 @@ namespace mCallCenter.Tests
             return page;
         }
 
-        static void Query(laidianxinxi page)
+        /// <summary>Clicks a button that queries the records (查询, or 删除来电, which reloads) and waits for the result.</summary>
+        static void Query(laidianxinxi page, string button = "imageButton1")
         {
             UI.Get<Label>(page, "msg").Text = "";
             UI.Get<Label>(page, "rcount").Text = "";
-            UI.Click(UI.Get<ImageButton>(page, "imageButton1"));
+            UI.Click(UI.Get<ImageButton>(page, button));
             Loaded(page);
         }
 
@@ -128,11 +129,8 @@ namespace mCallCenter.Tests
                 Assert.Equal("已回访", grid[6, 0].Value);
 
                 grid.Rows[0].Selected = true;
-                UI.Get<Label>(page, "msg").Text = "";
-                UI.Get<Label>(page, "rcount").Text = "";
-                UI.Click(UI.Get<ImageButton>(page, "imgdel"));
+                Query(page, "imgdel");
                 Assert.Contains("操作成功！", UI.Boxes);
-                Loaded(page);
                 Query(page);
                 Assert.Empty(grid.Rows);
             });
