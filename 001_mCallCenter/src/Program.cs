@@ -163,9 +163,8 @@ namespace mCallCenter
         {
             get
             {
-                // Contains matches substrings, so any string holding "自动录音管理" also makes this
-                // true.
-                return PromStr.Contains("录音管理");
+                // A whole entry of the comma-separated list, so "自动录音管理" alone does not count.
+                return PromStr.Split(',').Contains("录音管理");
             }
         }
 
@@ -264,9 +263,9 @@ namespace mCallCenter
 
         public static bool IsMobile(string phone)
         {
-            // Only the prefix is checked, 13, 15 or 18 with an optional leading 0. Length and
+            // Only the prefix is checked, 13 to 19 with an optional leading 0. Length and
             // other digits are not.
-            return System.Text.RegularExpressions.Regex.IsMatch(phone, "^15|^13|^18|^015|^013|^018", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            return System.Text.RegularExpressions.Regex.IsMatch(phone, "^1[3-9]|^01[3-9]", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
         }
 
         /// <summary>
@@ -367,6 +366,11 @@ namespace mCallCenter
                 MessageBox.Show("错误1009，与服务器连接超时","登陆");
                 string err=ex.ToString();
             }
+            finally
+            {
+                // Closing the response closes its stream and frees the connection.
+                if (response != null) response.Close();
+            }
 
             return Value;
         }
@@ -378,12 +382,13 @@ namespace mCallCenter
         {
             bool Value = true;
             byte[] buffer = new byte[1024];
+            Stream outStream = null;
 
             try
             {
                 if (File.Exists(FileName))
                     File.Delete(FileName);
-                Stream outStream = System.IO.File.Create(FileName);
+                outStream = System.IO.File.Create(FileName);
                 Stream inStream = response.GetResponseStream();
 
                 int l;
@@ -400,6 +405,8 @@ namespace mCallCenter
             }
             catch
             {
+                // A read that fails partway leaves the file unlocked, for the next try to replace.
+                if (outStream != null) outStream.Close();
                 MessageBox.Show("错误1010，与服务器连接超时", "登陆");
                 Value = false;
             }
@@ -462,6 +469,7 @@ namespace mCallCenter
                 // Waits up to 1000 ms. Any status other than Success, or any exception, gives
                 // false.
                 PingReply reply = pingSend.Send(ip, timeout, buffer, options);
+                pingSend.Dispose();
                 if (reply.Status == IPStatus.Success)
                     return true;
                 else

@@ -33,6 +33,8 @@ namespace mCallCenter.Tests
                 sys.LoadZdlyList(record);
                 Assert.Equal(new object[] { "否", "是" }, record.Items.Cast<object>());
                 Assert.Equal("否", record.SelectedItem);
+                // Automatic-recording management is not recording management.
+                Assert.False(Program.member.LYGL);
                 standIn.LogIn("seat2");
                 sys.LoadZdlyList(record);
                 Assert.Equal(new object[] { "否" }, record.Items.Cast<object>());
