@@ -100,7 +100,7 @@ public class Gateway
     }
 
     /// <summary>
-    /// flag 0, prefix, status (0 idle, 1 a call), state, channel little-endian, calling 12,
+    /// flag 0, prefix, status (0 idle, 1 a call), state, channel big-endian, calling 12,
     /// called 12, in-time 20, out-time 20.
     /// </summary>
     byte[] Poll(string line)
@@ -112,7 +112,7 @@ public class Gateway
         if (call == null) return reply;
         reply[2] = 1;
         reply[3] = 1;
-        BitConverter.GetBytes(call.Channel).CopyTo(reply, 4);
+        BitConverter.GetBytes(IPAddress.HostToNetworkOrder(call.Channel)).CopyTo(reply, 4);
         Encoding.ASCII.GetBytes(call.Calling).CopyTo(reply, 8);
         Encoding.ASCII.GetBytes(call.Called).CopyTo(reply, 20);
         Encoding.ASCII.GetBytes(call.InTime).CopyTo(reply, 32);

@@ -1,6 +1,9 @@
 using System;
 using System.Data;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using mCallCenter.Comm;
 using mCallCenter.Comm.Sokect;
@@ -38,9 +41,12 @@ namespace mCallCenter.Tests
         public void Mobile_rules_of_ComData_and_sys()
         {
             Assert.True(ComData.IsMobilePhone("13812345678"));
+            Assert.True(ComData.IsMobilePhone("17712345678"));
             Assert.False(ComData.IsMobilePhone("1381234567"));
             Assert.False(ComData.IsMobilePhone("12812345678"));
+            Assert.False(ComData.IsMobilePhone("1,812345678"));
             Assert.True(sys.IsMobile("013812345678"));
+            Assert.True(sys.IsMobile("019912345678"));
             Assert.False(sys.IsMobile("03913334444"));
         }
 
@@ -49,7 +55,7 @@ namespace mCallCenter.Tests
             byte[] reply = new byte[9640];
             reply[2] = status;
             reply[3] = 1;
-            BitConverter.GetBytes(channel).CopyTo(reply, 4);
+            BitConverter.GetBytes(IPAddress.HostToNetworkOrder(channel)).CopyTo(reply, 4);
             Encoding.ASCII.GetBytes(calling).CopyTo(reply, 8);
             Encoding.ASCII.GetBytes(called).CopyTo(reply, 20);
             Encoding.ASCII.GetBytes(inDate).CopyTo(reply, 32);
@@ -76,6 +82,36 @@ namespace mCallCenter.Tests
 
             center.DataContorl(new byte[] { 4, 0, 1 });
             Assert.Equal(1, SMessage.zhuanjie);
+        }
+
+        [Fact]
+        public void Gateway_reply_is_read_whole_and_a_close_with_no_reply_changes_nothing()
+        {
+            TcpListener gateway = new TcpListener(IPAddress.Loopback, 0);
+            gateway.Start();
+            byte[] reply = Reply(1, 7, "13812345678", "03915550001", "2026-12-14 10:00:00");
+            new Thread(() =>
+            {
+                using (Socket first = gateway.AcceptSocket())
+                {
+                    first.Receive(new byte[64]);
+                    first.Send(reply, 10, SocketFlags.None);
+                    Thread.Sleep(200);
+                    first.Send(reply, 10, 62, SocketFlags.None);
+                }
+                using (Socket second = gateway.AcceptSocket()) second.Receive(new byte[64]);
+            }).Start();
+            MessageCenter center = new MessageCenter();
+            typeof(MessageCenter).GetField("sPort", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(center, ((IPEndPoint)gateway.LocalEndpoint).Port.ToString());
+            Program.member = new Member();
+            center.DataContorl(center.SendData(new byte[14]));
+            Assert.Equal("13812345678", Program.member.tm_caller);
+            Assert.Equal(7, Program.member.tm_Channel);
+
+            center.DataContorl(center.SendData(new byte[14]));
+            Assert.Equal("13812345678", Program.member.tm_caller);
+            gateway.Stop();
         }
 
         [Fact]

@@ -78,8 +78,8 @@ namespace mCallCenter.Comm
 
         public static bool IsMobilePhone(string input)
         {
-            // Needs exactly 11 characters, e.g. 13812345678 matches.
-            Regex retel = new Regex("^(1[3,5,8][0-9])\\d{8}$");
+            // Needs exactly 11 digits, 13 to 19 first, e.g. 13812345678 or 17712345678 matches.
+            Regex retel = new Regex("^(1[3-9][0-9])\\d{8}$");
             return retel.IsMatch(input);
         }
        

@@ -23,13 +23,14 @@ namespace mCallCenter.Comm.Sokect
             {
                 s.Connect(remotepoint);
                 s.Send(data, data.Length, SocketFlags.None);
-                // The reply buffer is always 9640 bytes and one Receive fills it; bytes past what
-                // arrived stay zero, so callers read fixed offsets and never learn the received
-                // length.
+                // The reply buffer is always 9640 bytes and is read until the gateway closes, however
+                // many segments the reply comes in; bytes past what arrived stay zero, so callers read
+                // fixed offsets. A close with no reply at all counts as a failed send.
                 byte[] recvdata = new byte[9640];
-                int num = s.Receive(recvdata);
+                int num = 0, n;
+                while (num < recvdata.Length && (n = s.Receive(recvdata, num, recvdata.Length - num, SocketFlags.None)) > 0) num += n;
                 s.Close();
-                return recvdata;
+                return num > 0 ? recvdata : null;
             }
             catch (Exception e)
             {
@@ -99,9 +100,8 @@ namespace mCallCenter.Comm.Sokect
                             SMessage.state = Convert.ToInt32((char)stream.ReadByte());
                             byte[] ChannelNum = new byte[4];
                             stream.Read(ChannelNum, 0, 4);
-                            // BitConverter uses the machine's byte order, least significant byte
-                            // first on x86.
-                            int num = BitConverter.ToInt32(ChannelNum, 0);
+                            // Most significant byte first, as sendZhuangJie writes it back.
+                            int num = ChannelNum[0] << 24 | ChannelNum[1] << 16 | ChannelNum[2] << 8 | ChannelNum[3];
                             SMessage.ChannelNum = num;
                             Program.member.tm_Channel = num;
                             byte[] calling = new byte[12];
@@ -264,7 +264,7 @@ namespace mCallCenter.Comm.Sokect
                     string tou3 = tel.Substring(0, 3);
                     // Numbers whose area code is neither 0391 nor 391 lose their leading zeros,
                     // e.g. "013812345678" becomes "13812345678".
-                    if (tou3 == "013" || tou3 == "015" || tou3 == "018")
+                    if (System.Text.RegularExpressions.Regex.IsMatch(tou3, "^01[3-9]$"))
                     {
                         tel = tel.TrimStart('0');
                     }
