@@ -63,11 +63,13 @@ namespace mCallCenter.Comm.ImportAndOutPut
                     }
                     catch (Exception e)
                     {
+                        objConn.Close();
                         throw e;
                     }
                 }
                 else 
                 {
+                    objConn.Close();
                     throw ex;
                 }
             }
@@ -79,31 +81,24 @@ namespace mCallCenter.Comm.ImportAndOutPut
                 {
                     values = "";
                     // The same command is reused for every row, so last row's parameters must be
-                    // cleared before this row's are added.
+                    // cleared before this row's are added. The contact's fields go in the order of
+                    // headTrue.
                     objCmd.Parameters.Clear();
-                    values += AddValue(objCmd, listView.Rows[i]["tmNumber"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmCompany"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmContact"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmPhone"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmMobile"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmChatTools"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmFax"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmZipCode"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmWebSite"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmNature"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmState"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmScale"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmLevel"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmIndustry"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmProvince"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmCity"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmDistrict"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmAddress"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmExplain"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmNote"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmFuZeUserName"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmEnterUserName"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tmEnterDate"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_Name"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_Mobile"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_OfficeTel"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_Sex"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_HomeAddress"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_HomeTel"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_Email"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_QQ"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_Msn"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_Birthday"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_Department"]);
+                    values += AddValue(objCmd, listView.Rows[i]["Industry"]);
+                    values += AddValue(objCmd, listView.Rows[i]["tm_Duty"]);
+                    values += AddValue(objCmd, listView.Rows[i]["Tm_Hobby"]);
+                    values += AddValue(objCmd, listView.Rows[i]["Tm_Note"]);
 
                     values = values.TrimEnd(',');
                     // Only the values are parameters. The table name and column list are pasted
@@ -119,6 +114,7 @@ namespace mCallCenter.Comm.ImportAndOutPut
             }
             catch (Exception e)
             {
+                objConn.Close();
                 throw e;
             }
 
@@ -166,7 +162,7 @@ namespace mCallCenter.Comm.ImportAndOutPut
                 //建立Excel表格
                 objCmd.ExecuteNonQuery();
                 // Writes one guidance line into the first data row of the new template.
-                string insertSql = "INSERT INTO [" + tableName + "]( [客户名称] ) VALUES('请慎重填写自定义数据，确保所填写的自定义数据在您软件中存在，否则导入的数据可能出错！')";
+                string insertSql = "INSERT INTO [" + tableName + "]( [联系人] ) VALUES('请慎重填写自定义数据，确保所填写的自定义数据在您软件中存在，否则导入的数据可能出错！')";
                 objCmd.CommandText = insertSql;
                 objCmd.ExecuteNonQuery();
                 objConn.Close();
@@ -182,18 +178,20 @@ namespace mCallCenter.Comm.ImportAndOutPut
                         objCmd.ExecuteNonQuery();
                         objCmd.CommandText = GetCreateTableSql("[" + tableName + "]", fields.Split(','));
                         objCmd.ExecuteNonQuery();
-                        string insertSql = "INSERT INTO [" + tableName + "]([客户名称] ) VALUES('请慎重填写自定义数据，确保所填写的自定义数据在您软件中存在，否则导入的数据可能出错！')";
+                        string insertSql = "INSERT INTO [" + tableName + "]([联系人] ) VALUES('请慎重填写自定义数据，确保所填写的自定义数据在您软件中存在，否则导入的数据可能出错！')";
                         objCmd.CommandText = insertSql;
                         objCmd.ExecuteNonQuery();
                         objConn.Close();
                     }
                     catch (Exception e)
                     {
+                        objConn.Close();
                         throw e;
                     }
                 }
                 else
                 {
+                    objConn.Close();
                     throw ex;
                 }
             }
@@ -278,14 +276,14 @@ namespace mCallCenter.Comm.ImportAndOutPut
                             allCon += con;
                         }
                     }
-                    allCon += "</AllCompany>";
+                    allCon += "</AllContent>";
 
                     result[0] = allCon;
                     result[1] = contact;
                 }
                 else 
                 {
-                    allCon += "</AllCompany>";
+                    allCon += "</AllContent>";
 
                     result[0] = allCon;
                     result[1] = contact.TrimEnd('@');
@@ -295,7 +293,7 @@ namespace mCallCenter.Comm.ImportAndOutPut
             }
             catch (Exception)
             {
-                
+                objConn.Close();
             }
             // If the file cannot be opened or read, both elements are returned as null.
             return result;
@@ -353,11 +351,13 @@ namespace mCallCenter.Comm.ImportAndOutPut
                     }
                     catch (Exception e)
                     {
+                        objConn.Close();
                         throw e;
                     }
                 }
                 else
                 {
+                    objConn.Close();
                     throw ex;
                 }
             }
