@@ -74,7 +74,12 @@ namespace mCallCenter.Tests
 
                 Number(dialer).Text = "01066667777";
                 UI.Call(dialer, "ProcessCmdKey", new Message(), Keys.Enter);
+                // Enter again while that call is pending, its button disabled, dials nothing.
+                Number(dialer).Text = "01066668888";
+                UI.Call(dialer, "ProcessCmdKey", new Message(), Keys.Enter);
                 UI.Until(() => standIn.Said("outbound call of company 1001 from 03915550001 to 01066667777"));
+                UI.Pump(500);
+                Assert.False(standIn.Said("to 01066668888"));
             });
         }
 

@@ -243,9 +243,9 @@ namespace mCallCenter.waihu
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Enter dials from anywhere in the window, and the key still passes on to the base
-            // handler.
-            if (keyData == Keys.Enter)
+            // Enter dials from anywhere in the window, as the dial button does while it is enabled,
+            // and the key still passes on to the base handler.
+            if (keyData == Keys.Enter && than.Enabled)
                 than_Click(null, null);
             return base.ProcessCmdKey(ref msg, keyData);
         }
