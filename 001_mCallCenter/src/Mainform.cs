@@ -64,8 +64,9 @@ namespace mCallCenter
             _form.ShowIcon = false;
             _form.Dock = DockStyle.Fill;
 
-            // pmain holds only one page at a time, so the previous page is removed before the new
-            // one is added.
+            // pmain holds only one page at a time, so the previous page is disposed, which removes
+            // it, before the new one is added.
+            if (pmain.Controls.Count > 0) pmain.Controls[0].Dispose();
             pmain.Controls.Clear();
             pmain.Controls.Add(_form);
 
@@ -171,6 +172,7 @@ namespace mCallCenter
                      sys.GetBindPhones();
                      Comm.ComData.LxrInfo = sys.s.getContact(Program.member.tm_YhtId, zuoxiid, "", "","");
                      sys.s.getAcountAsync(Program.member.tm_YhtId);
+                     sys.s.getAcountCompleted -= new getAcountCompletedEventHandler(s_getAcountCompleted);
                      sys.s.getAcountCompleted += new getAcountCompletedEventHandler(s_getAcountCompleted);
                 });
             }
@@ -283,6 +285,8 @@ namespace mCallCenter
         private void timer4_Tick(object sender, EventArgs e)
         {
             sys.s.getAcountAsync(Program.member.tm_YhtId);
+            // Taken off first, so the handler is subscribed once however many ticks pass.
+            sys.s.getAcountCompleted -= new getAcountCompletedEventHandler(s_getAcountCompleted);
             sys.s.getAcountCompleted += new getAcountCompletedEventHandler(s_getAcountCompleted);
         }
 

@@ -137,6 +137,7 @@ namespace mCallCenter.Tests
                 UI.Until(() => departments.Items.Count == 4);
                 Assert.Equal(new[] { "总部", "  |-销售部", "    |-华北销售", "  |-客服部" },
                     departments.Items.Cast<DataRowView>().Select(r => r["name"].ToString()));
+                UI.Until(() => staff.Text == "王经理(03915550000)");
                 departments.SelectedIndex = 2;
                 UI.Until(() => staff.Text == "吴销售(03915550003)");
 
@@ -159,6 +160,35 @@ namespace mCallCenter.Tests
         }
 
         [Fact]
+        public void Transfer_page_shows_a_failed_service_and_without_staff_transfers_to_no_one()
+        {
+            standIn.LogIn("seat1");
+            UI.Run(() =>
+            {
+                ZhuanJieMianForm page = new ZhuanJieMianForm();
+                page.Show();
+                ComboBox departments = UI.Get<ComboBox>(page, "cmbpart");
+                UI.Until(() => departments.Items.Count == 4);
+                UI.Get<WebR.TmServices>(page, "ser").Url = "http://127.0.0.1:1/TmServices.asmx";
+                departments.SelectedIndex = 1;
+                UI.Until(() => UI.Boxes.Contains("错误1041，与服务器连接超时"));
+                page.Dispose();
+                UI.Boxes.Clear();
+
+                page = new ZhuanJieMianForm();
+                UI.Get<WebR.TmServices>(page, "ser").Url = "http://127.0.0.1:1/TmServices.asmx";
+                page.Show();
+                UI.Until(() => UI.Boxes.Contains("错误1041，与服务器连接超时"));
+                Program.member.tm_Channel = 5;
+                UI.Call(page, "timer2_Tick", null, EventArgs.Empty);
+                UI.Click(UI.Get<ImageButton>(page, "imageButton2"));
+                UI.Call(page, "timer1_Tick", null, EventArgs.Empty);
+                Assert.Equal("转接失败", UI.Get<Label>(page, "zjres").Text);
+                Assert.Equal(5, Program.member.tm_Channel);
+            });
+        }
+
+        [Fact]
         public void Transfer_to_a_mobile_of_another_area_drops_its_leading_zero()
         {
             standIn.LogIn("seat1");
@@ -166,7 +196,10 @@ namespace mCallCenter.Tests
             Assert.Equal(1, Program.mcenter.sendZhuangJie("015012349876"));
             Program.member.tm_Channel = 78;
             Assert.Equal(1, Program.mcenter.sendZhuangJie("013812345678"));
-            UI.Until(() => standIn.Said("transfer channel 77 to 15012349876") && standIn.Said("transfer channel 78 to 013812345678"));
+            Program.member.tm_Channel = 79;
+            Assert.Equal(1, Program.mcenter.sendZhuangJie("017712349876"));
+            UI.Until(() => standIn.Said("transfer channel 77 to 15012349876") && standIn.Said("transfer channel 78 to 013812345678")
+                && standIn.Said("transfer channel 79 to 17712349876"));
         }
     }
 }

@@ -74,6 +74,31 @@ namespace mCallCenter.Tests
         }
 
         [Fact]
+        public void A_contact_without_a_birthday_is_listed_and_a_failed_search_shows_its_error()
+        {
+            standIn.LogIn("seat1");
+            Comm.ComData.LxrInfo = sys.s.getContact(Program.member.tm_YhtId, Program.member.tm_UserId, "", "", "");
+            Comm.ComData.LxrInfo.Tables[0].Rows[0]["tm_Birthday"] = DBNull.Value;
+            string services = sys.s.Url;
+            UI.Run(() =>
+            {
+                LianXiRenMain page = Open();
+                Search(page, "按姓名", "");
+                Assert.Equal(new[] { "张三", "李四" }, Names(page));
+                Assert.Equal("", Grid(page).Rows[0].Cells["tm_Birthday"].Value);
+
+                sys.s.Url = "http://127.0.0.1:1/TmServices.asmx";
+                try
+                {
+                    UI.Get<TextBox>(page, "keyword").Text = "李";
+                    UI.Click(UI.Get<ImageButton>(page, "search"));
+                    UI.Until(() => UI.Boxes.Contains("错误1030，与服务器连接超时") && UI.Get<ImageButton>(page, "search").Enabled);
+                }
+                finally { sys.s.Url = services; }
+            });
+        }
+
+        [Fact]
         public void A_contact_is_added_edited_and_deleted_through_the_service()
         {
             standIn.LogIn("seat1");

@@ -162,6 +162,25 @@ namespace mCallCenter.Tests
         }
 
         [Fact]
+        public void The_load_holds_the_query_and_a_failed_query_shows_its_error()
+        {
+            standIn.LogIn("seat1");
+            UI.Run(() =>
+            {
+                laidianxinxi page = new laidianxinxi();
+                page.Show();
+                ImageButton query = UI.Get<ImageButton>(page, "imageButton1");
+                Assert.False(query.Enabled);
+                Loaded(page);
+                Assert.True(query.Enabled);
+
+                UI.Get<WebR.TmServices>(page, "ser").Url = "http://127.0.0.1:1/TmServices.asmx";
+                UI.Click(query);
+                UI.Until(() => UI.Boxes.Contains("错误1026，与服务器连接超时") && query.Enabled);
+            });
+        }
+
+        [Fact]
         public void Export_writes_the_grid_to_the_chosen_file()
         {
             standIn.LogIn("seat1");
@@ -172,6 +191,10 @@ namespace mCallCenter.Tests
                 UI.SaveAs(file);
                 UI.Click(UI.Get<ImageButton>(page, "imageButton2"));
                 UI.Until(() => UI.Boxes.Contains("数据导出完成!"));
+
+                UI.SaveAs("/proc/records.xls");
+                UI.Click(UI.Get<ImageButton>(page, "imageButton2"));
+                UI.Until(() => UI.Boxes.Contains("在尝试保存文件到本地时，写入被拒绝"));
             });
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);

@@ -69,8 +69,10 @@ namespace mCallCenter.Tests
                 foreach (var page in pages)
                 {
                     ImageButton button = UI.Get<ImageButton>(Program.mf, page.Item1);
+                    Control previous = Page();
                     UI.Press(button);
                     Assert.IsType(page.Item2, Page());
+                    Assert.True(previous.IsDisposed, previous.Name);
                     Assert.Same(button.DownImage, button.BackgroundImage);
                     foreach (Control other in button.Parent.Controls)
                         if (other != button) Assert.False(((ImageButton)other).qFocus, other.Name);

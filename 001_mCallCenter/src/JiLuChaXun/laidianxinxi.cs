@@ -84,8 +84,16 @@ namespace mCallCenter.JiLuChaXun
 
                 ThreadPool.QueueUserWorkItem(delegate(object o)
                 {
-                    ds = ser.getCustomRecord("100000", "1", "0", itype, numstr, "", btime.Value, etime.Value, Program.member.tm_YhtId);
-                    s_getCallLogCompleted(null, null);
+                    try
+                    {
+                        ds = ser.getCustomRecord("100000", "1", "0", itype, numstr, "", btime.Value, etime.Value, Program.member.tm_YhtId);
+                        s_getCallLogCompleted(null, null);
+                    }
+                    catch
+                    {
+                        // A page already closed has nothing to show; any other failure is the server's.
+                        if (!IsDisposed) BeginInvoke(new ThreadStart(delegate() { MessageBox.Show("错误1026，与服务器连接超时", "提示"); imageButton1.Enabled = true; imageButton2.Enabled = true; }));
+                    }
                 });
             }
             catch
@@ -183,8 +191,12 @@ namespace mCallCenter.JiLuChaXun
 
                     try
                     {
-                        // Nothing is written when the grid has no rows.
-                        if (dataGridView1.Rows.Count == 0) return;
+                        // Nothing is written when the grid has no rows, and Excel is let go.
+                        if (dataGridView1.Rows.Count == 0)
+                        {
+                            excel.Quit();
+                            return;
+                        }
                         //设置dataGridView中的数据显示到excel表格中的格式；
                         excel.Visible = false;
                         //把dataGridView中所有数据导入到excel表格中
@@ -198,41 +210,56 @@ namespace mCallCenter.JiLuChaXun
 
                         ThreadPool.QueueUserWorkItem(delegate(object o)
                         {
-                            for (int i = 0; i < dataGridView1.Rows.Count; i++)
+                            try
                             {
-                                for (int j = 0; j < dataGridView1.Columns.Count; j++)
+                                // The grid is read on its own thread, so a query cannot clear it midway.
+                                Invoke(new ThreadStart(delegate()
                                 {
-                                    if (dataGridView1[j, i].ValueType == typeof(string))
+                                    for (int i = 0; i < dataGridView1.Rows.Count; i++)
                                     {
-                                        // A leading apostrophe makes Excel store the value as
-                                        // literal text, so phone numbers keep leading zeros and
-                                        // are not turned into numbers or dates.
-                                        objSheet.Cells[i + 2, j + 1] = "'" + dataGridView1[j, i].Value.ToString();
+                                        for (int j = 0; j < dataGridView1.Columns.Count; j++)
+                                        {
+                                            if (dataGridView1[j, i].ValueType == typeof(string))
+                                            {
+                                                // A leading apostrophe makes Excel store the value as
+                                                // literal text, so phone numbers keep leading zeros and
+                                                // are not turned into numbers or dates.
+                                                objSheet.Cells[i + 2, j + 1] = "'" + dataGridView1[j, i].Value.ToString();
+                                            }
+                                            else
+                                            {
+                                                objSheet.Cells[i + 2, j + 1] = dataGridView1[j, i].Value.ToString();
+                                            }
+                                        }
                                     }
-                                    else
-                                    {
-                                        objSheet.Cells[i + 2, j + 1] = dataGridView1[j, i].Value.ToString();
-                                    }
-                                }
-                            }
-                            objBook.SaveCopyAs(filepath);
-                            // Alerts are turned off before the workbooks are closed, so Excel does
-                            // not prompt about the unsaved workbook and block Quit. The file
-                            // itself was already written by SaveCopyAs.
-                            excel.DisplayAlerts = false;
-                            excel.AlertBeforeOverwriting = false;
-                            objBooks.Close();
-                            excel.Workbooks.Close();
-                            excel.Quit();
-                            excel = null;
-                            GC.Collect();
-                            // The worker thread must go through Invoke to show the message box on
-                            // the UI thread.
-                            Invoke(new ThreadStart(delegate()
-                            {
-                                MessageBox.Show("数据导出完成!", "提示");
+                                }));
+                                objBook.SaveCopyAs(filepath);
+                                // Alerts are turned off before the workbooks are closed, so Excel does
+                                // not prompt about the unsaved workbook and block Quit. The file
+                                // itself was already written by SaveCopyAs.
+                                excel.DisplayAlerts = false;
+                                excel.AlertBeforeOverwriting = false;
+                                objBooks.Close();
+                                excel.Workbooks.Close();
+                                excel.Quit();
+                                excel = null;
+                                objBook = null;
+                                GC.Collect();
+                                // The worker thread must go through Invoke to show the message box on
+                                // the UI thread.
+                                Invoke(new ThreadStart(delegate()
+                                {
+                                    MessageBox.Show("数据导出完成!", "提示");
 
-                            }));
+                                }));
+                            }
+                            catch
+                            {
+                                // A file that cannot be written, as above; Excel is let go, and a page
+                                // already closed has nothing to show.
+                                if (excel != null) excel.Quit();
+                                if (!IsDisposed) BeginInvoke(new ThreadStart(delegate() { MessageBox.Show("在尝试保存文件到本地时，写入被拒绝", "错误提示"); }));
+                            }
                         });
                     }
                     catch (Exception ex)
@@ -258,10 +285,21 @@ namespace mCallCenter.JiLuChaXun
                     }
                 }
                 dataGridView1.Rows.Clear();
+                // As a query does, so that no query runs over this one's rows.
+                imageButton1.Enabled = false;
+                imageButton2.Enabled = false;
                 ThreadPool.QueueUserWorkItem(delegate(object o)
                 {
-                    ds = ser.getCustomRecord("100000", "1", "0", 0, "", "", btime.Value, etime.Value, Program.member.tm_YhtId);
-                    s_getCallLogCompleted(null, null);
+                    try
+                    {
+                        ds = ser.getCustomRecord("100000", "1", "0", 0, "", "", btime.Value, etime.Value, Program.member.tm_YhtId);
+                        s_getCallLogCompleted(null, null);
+                    }
+                    catch
+                    {
+                        // A page already closed has nothing to show; any other failure is the server's.
+                        if (!IsDisposed) BeginInvoke(new ThreadStart(delegate() { MessageBox.Show("错误1026，与服务器连接超时", "提示"); imageButton1.Enabled = true; imageButton2.Enabled = true; }));
+                    }
                 });
             }
             catch (Exception ex)
@@ -303,10 +341,20 @@ namespace mCallCenter.JiLuChaXun
                     {
                         MessageBox.Show("操作成功！", "提示");
                         dataGridView1.Rows.Clear();
+                        imageButton1.Enabled = false;
+                        imageButton2.Enabled = false;
                         ThreadPool.QueueUserWorkItem(delegate(object o)
                         {
-                            ds = ser.getCustomRecord("100000", "1", "0", 0, "", "", btime.Value, etime.Value, Program.member.tm_YhtId);
-                            s_getCallLogCompleted(null, null);
+                            try
+                            {
+                                ds = ser.getCustomRecord("100000", "1", "0", 0, "", "", btime.Value, etime.Value, Program.member.tm_YhtId);
+                                s_getCallLogCompleted(null, null);
+                            }
+                            catch
+                            {
+                                // A page already closed has nothing to show; any other failure is the server's.
+                                if (!IsDisposed) BeginInvoke(new ThreadStart(delegate() { MessageBox.Show("错误1026，与服务器连接超时", "提示"); imageButton1.Enabled = true; imageButton2.Enabled = true; }));
+                            }
                         });
                     }
                     else

@@ -107,7 +107,8 @@ namespace mCallCenter.LianXiRen
             try
             {
                 msg.Text = "正在查询...";
-                // The button is re-enabled by s_getContact once the worker finishes.
+                // The button is re-enabled by s_getContact once the worker finishes, or by the
+                // worker's catch when the service fails.
                 search.Enabled = false;
                 dataGridView1.Rows.Clear();
                 string coaname = "";
@@ -130,23 +131,31 @@ namespace mCallCenter.LianXiRen
                 dataGridView1.Rows.Clear();
                 ThreadPool.QueueUserWorkItem(new WaitCallback(delegate(object o)
                 {
-                    int ym = Program.member.tm_UserId;
-                    // When the user id equals tm_manageid, 0 is sent in place of the user id.
-                    if (Program.member.tm_UserId == Program.member.tm_manageid)
+                    try
                     {
-                        ym = 0;
+                        int ym = Program.member.tm_UserId;
+                        // When the user id equals tm_manageid, 0 is sent in place of the user id.
+                        if (Program.member.tm_UserId == Program.member.tm_manageid)
+                        {
+                            ym = 0;
+                        }
+                        // With no keyword and a cached table, the cache is reused and the server is
+                        // not called.
+                        if (Comm.ComData.LxrInfo.Tables.Count > 0 && coaname == "" && comname == "" && phone == "")
+                        {
+                            ds = Comm.ComData.LxrInfo;
+                        }
+                        else
+                        {
+                            ds = sys.s.getContact(Program.member.tm_YhtId, ym, coaname, phone, comname);
+                        }
+                        s_getContact(null, null);
                     }
-                    // With no keyword and a cached table, the cache is reused and the server is
-                    // not called.
-                    if (Comm.ComData.LxrInfo.Tables.Count > 0 && coaname == "" && comname == "" && phone == "")
+                    catch
                     {
-                        ds = Comm.ComData.LxrInfo;
+                        // A page already closed has nothing to show; any other failure is the server's.
+                        if (!IsDisposed) BeginInvoke(new ThreadStart(delegate { MessageBox.Show("错误1030，与服务器连接超时", "提示"); search.Enabled = true; }));
                     }
-                    else
-                    {
-                        ds = sys.s.getContact(Program.member.tm_YhtId, ym, coaname, phone, comname);
-                    }
-                    s_getContact(null, null);
                 }));
             }
             catch
@@ -181,7 +190,7 @@ namespace mCallCenter.LianXiRen
                         ds.Tables[0].Rows[i]["tm_ContactId"],
                         ds.Tables[0].Rows[i]["tm_Name"],
                         ds.Tables[0].Rows[i]["tm_Sex"],
-                        Convert.ToDateTime(ds.Tables[0].Rows[i]["tm_Birthday"]).ToShortDateString(),
+                        ds.Tables[0].Rows[i].IsNull("tm_Birthday") ? "" : Convert.ToDateTime(ds.Tables[0].Rows[i]["tm_Birthday"]).ToShortDateString(),
                         ds.Tables[0].Rows[i]["tm_Mobile"],
                         ds.Tables[0].Rows[i]["tm_Department"],
                         ds.Tables[0].Rows[i]["tm_OfficeTel"],
@@ -438,6 +447,8 @@ namespace mCallCenter.LianXiRen
                     this.Invoke(new ThreadStart(delegate
                     {
                         sys.s.importLXRAsync(ds, Program.member.tm_YhtId, Program.member.tm_UserId);
+                        // Taken off first, so a second import reports and reloads once.
+                        sys.s.importLXRCompleted -= new importLXRCompletedEventHandler(s_importLXRCompleted);
                         sys.s.importLXRCompleted += new importLXRCompletedEventHandler(s_importLXRCompleted);
                     }));
                 }
@@ -518,8 +529,12 @@ namespace mCallCenter.LianXiRen
                     Worksheet objSheet = (Worksheet)objSheets.get_Item(1);
                     try
                     {
+                        // With no rows nothing is written, and Excel is let go.
                         if (dataGridView1.Rows.Count == 0)
+                        {
+                            excel.Quit();
                             return;
+                        }
                         excel.Visible = false;
                         // Grid column 2 maps to Excel column 1, which skips the checkbox and id
                         // columns. Hidden columns are skipped but keep their slot. For example,
@@ -532,44 +547,59 @@ namespace mCallCenter.LianXiRen
                         ThreadPool.QueueUserWorkItem(
                             new WaitCallback(delegate
                             {
-                                // Grid row i goes to Excel row i + 2, because row 1 holds the
-                                // headers.
-                                for (int i = 0; i < dataGridView1.Rows.Count; i++)
+                                try
                                 {
-                                    for (int j = 2; j < dataGridView1.Columns.Count; j++)
+                                    // The grid is read on its own thread, so a search cannot clear it midway.
+                                    this.Invoke(new ThreadStart(delegate
                                     {
-                                        if (j != 0 && dataGridView1.Columns[j].Visible)
+                                        // Grid row i goes to Excel row i + 2, because row 1 holds the
+                                        // headers.
+                                        for (int i = 0; i < dataGridView1.Rows.Count; i++)
                                         {
-                                            if (dataGridView1[j, i].ValueType == typeof(System.String))
+                                            for (int j = 2; j < dataGridView1.Columns.Count; j++)
                                             {
-                                                // The leading apostrophe makes Excel store the value
-                                                // as text. This keeps a number such as one with
-                                                // leading zeros as typed.
-                                                objSheet.Cells[i + 2, j - 1] = "'" + dataGridView1[j, i].Value.ToString();
-                                            }
-                                            else
-                                            {
-                                                objSheet.Cells[i + 2, j - 1] = dataGridView1[j, i].Value.ToString();
+                                                if (j != 0 && dataGridView1.Columns[j].Visible)
+                                                {
+                                                    if (dataGridView1[j, i].ValueType == typeof(System.String))
+                                                    {
+                                                        // The leading apostrophe makes Excel store the value
+                                                        // as text. This keeps a number such as one with
+                                                        // leading zeros as typed.
+                                                        objSheet.Cells[i + 2, j - 1] = "'" + dataGridView1[j, i].Value.ToString();
+                                                    }
+                                                    else
+                                                    {
+                                                        objSheet.Cells[i + 2, j - 1] = dataGridView1[j, i].Value.ToString();
+                                                    }
+                                                }
                                             }
                                         }
-                                    }
+                                    }));
+                                    // SaveCopyAs writes the file while the workbook itself stays
+                                    // unsaved. Alerts are turned off before closing so Excel does not
+                                    // prompt to save it.
+                                    objBook.SaveCopyAs(filepath);
+                                    excel.DisplayAlerts = false;
+                                    excel.AlertBeforeOverwriting = false;
+                                    objBooks.Close();
+                                    excel.Workbooks.Close();
+                                    excel.Quit();
+                                    // Dropping the reference and forcing a collection lets the COM
+                                    // objects be released so the Excel process can exit.
+                                    excel = null;
+                                    objBook = null;
+                                    GC.Collect();
+                                    // The worker runs on a pool thread, so the message box is
+                                    // marshalled back to the form.
+                                    this.Invoke(new ThreadStart(delegate { MessageBox.Show("数据导出完成!", "提示"); }));
                                 }
-                                // SaveCopyAs writes the file while the workbook itself stays
-                                // unsaved. Alerts are turned off before closing so Excel does not
-                                // prompt to save it.
-                                objBook.SaveCopyAs(filepath);
-                                excel.DisplayAlerts = false;
-                                excel.AlertBeforeOverwriting = false;
-                                objBooks.Close();
-                                excel.Workbooks.Close();
-                                excel.Quit();
-                                // Dropping the reference and forcing a collection lets the COM
-                                // objects be released so the Excel process can exit.
-                                excel = null;
-                                GC.Collect();
-                                // The worker runs on a pool thread, so the message box is
-                                // marshalled back to the form.
-                                this.Invoke(new ThreadStart(delegate { MessageBox.Show("数据导出完成!", "提示"); }));
+                                catch
+                                {
+                                    // A file that cannot be written, as above; Excel is let go, and a page
+                                    // already closed has nothing to show.
+                                    if (excel != null) excel.Quit();
+                                    if (!IsDisposed) BeginInvoke(new ThreadStart(delegate { MessageBox.Show("在尝试保存文件到本地时，写入被拒绝", "错误提示"); }));
+                                }
                             }));
 
                     }
@@ -602,16 +632,23 @@ namespace mCallCenter.LianXiRen
                 dataGridView1.Rows.Clear();
                 ThreadPool.QueueUserWorkItem(new WaitCallback(delegate(object o)
                 {
-                    int ym = Program.member.tm_UserId;
-                    if (Program.member.tm_UserId == Program.member.tm_manageid)
+                    try
                     {
-                        ym = 0;
+                        int ym = Program.member.tm_UserId;
+                        if (Program.member.tm_UserId == Program.member.tm_manageid)
+                        {
+                            ym = 0;
+                        }
+                        ds = sys.s.getContact(Program.member.tm_YhtId, ym, "", "", "");
+                        // The cache is refreshed here, so a later search with no keyword shows the
+                        // reloaded list.
+                        Comm.ComData.LxrInfo = ds;
+                        s_getContact(null, null);
                     }
-                    ds = sys.s.getContact(Program.member.tm_YhtId, ym, "", "", "");
-                    // The cache is refreshed here, so a later search with no keyword shows the
-                    // reloaded list.
-                    Comm.ComData.LxrInfo = ds;
-                    s_getContact(null, null);
+                    catch
+                    {
+                        // As this method's own catch: a failed reload, or a page already closed, shows nothing.
+                    }
                 }));
             }
             catch (Exception eee)

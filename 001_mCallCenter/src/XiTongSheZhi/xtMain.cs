@@ -24,7 +24,8 @@ namespace mCallCenter.XiTongSheZhi
             newform.FormBorderStyle = FormBorderStyle.None;
             newform.ShowIcon = false;//把图标去掉
             newform.Dock = DockStyle.Fill;
-            // Only one page is hosted at a time.
+            // Only one page is hosted at a time; the previous one is disposed.
+            if (pm.Controls.Count > 0) pm.Controls[0].Dispose();
             pm.Controls.Clear();
             pm.Controls.Add(newform);
             newform.Show();

@@ -39,10 +39,18 @@ namespace mCallCenter.ZhuanJie
 
            ThreadPool.QueueUserWorkItem(o =>
             {
-                this.Invoke((ThreadStart)delegate()
+                try
                 {
-                    fenzubind();
-                });
+                    this.Invoke((ThreadStart)delegate()
+                    {
+                        fenzubind();
+                    });
+                }
+                catch
+                {
+                    // A page already closed has nothing to show; any other failure is the server's.
+                    if (!IsDisposed) BeginInvoke((ThreadStart)delegate() { MessageBox.Show("错误1041，与服务器连接超时", "提示"); });
+                }
             });
             }
             catch
@@ -125,6 +133,12 @@ namespace mCallCenter.ZhuanJie
             else
             {
                 SMessage.zhuanjie = 2;
+                // With no one listed in the department there is no one to transfer to.
+                if (zjlist.SelectedValue == null)
+                {
+                    rstr = "转接失败";
+                    return;
+                }
                 string ph=zjlist.SelectedValue.ToString();
                 // The transfer runs off the UI thread. It only sets rstr, which timer1 copies into
                 // zjres each second.
@@ -168,17 +182,25 @@ namespace mCallCenter.ZhuanJie
             {
             ThreadPool.QueueUserWorkItem(o =>
             {
-                this.Invoke((ThreadStart)delegate()
+                try
                 {
-                    DataSet ds = ser.getempBydepid(Program.member.tm_YhtId, cmbpart.SelectedValue.ToString());
-
-                    if (ds != null && ds.Tables.Count > 0)
+                    this.Invoke((ThreadStart)delegate()
                     {
-                        zjlist.DataSource = ds.Tables[0];
-                        zjlist.DisplayMember = "showstr";
-                        zjlist.ValueMember = "tm_RepBingNum";
-                    }
-                });
+                        DataSet ds = ser.getempBydepid(Program.member.tm_YhtId, cmbpart.SelectedValue.ToString());
+
+                        if (ds != null && ds.Tables.Count > 0)
+                        {
+                            zjlist.DataSource = ds.Tables[0];
+                            zjlist.DisplayMember = "showstr";
+                            zjlist.ValueMember = "tm_RepBingNum";
+                        }
+                    });
+                }
+                catch
+                {
+                    // A page already closed has nothing to show; any other failure is the server's.
+                    if (!IsDisposed) BeginInvoke((ThreadStart)delegate() { MessageBox.Show("错误1041，与服务器连接超时", "提示"); });
+                }
             });
             }
             catch
