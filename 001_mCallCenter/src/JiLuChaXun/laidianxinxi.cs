@@ -91,8 +91,7 @@ namespace mCallCenter.JiLuChaXun
                     }
                     catch
                     {
-                        // A page already closed has nothing to show; any other failure is the server's.
-                        if (!IsDisposed) BeginInvoke(new ThreadStart(delegate() { MessageBox.Show("错误1026，与服务器连接超时", "提示"); imageButton1.Enabled = true; imageButton2.Enabled = true; }));
+                        s_getCallLogFailed();
                     }
                 });
             }
@@ -170,6 +169,15 @@ namespace mCallCenter.JiLuChaXun
             {
                 rcount.Text = "0";
             }
+        }
+
+        /// <summary>
+        /// Runs on a pool thread when a query worker fails: a failed service call is shown and the
+        /// buttons come back; a page already closed has nothing to show.
+        /// </summary>
+        private void s_getCallLogFailed()
+        {
+            if (!IsDisposed) BeginInvoke(new ThreadStart(delegate() { MessageBox.Show("错误1026，与服务器连接超时", "提示"); imageButton1.Enabled = true; imageButton2.Enabled = true; }));
         }
 
         private void imageButton2_Click(object sender, EventArgs e)
@@ -297,8 +305,7 @@ namespace mCallCenter.JiLuChaXun
                     }
                     catch
                     {
-                        // A page already closed has nothing to show; any other failure is the server's.
-                        if (!IsDisposed) BeginInvoke(new ThreadStart(delegate() { MessageBox.Show("错误1026，与服务器连接超时", "提示"); imageButton1.Enabled = true; imageButton2.Enabled = true; }));
+                        s_getCallLogFailed();
                     }
                 });
             }
@@ -352,8 +359,7 @@ namespace mCallCenter.JiLuChaXun
                             }
                             catch
                             {
-                                // A page already closed has nothing to show; any other failure is the server's.
-                                if (!IsDisposed) BeginInvoke(new ThreadStart(delegate() { MessageBox.Show("错误1026，与服务器连接超时", "提示"); imageButton1.Enabled = true; imageButton2.Enabled = true; }));
+                                s_getCallLogFailed();
                             }
                         });
                     }
