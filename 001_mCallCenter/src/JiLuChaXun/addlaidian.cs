@@ -99,15 +99,15 @@ namespace mCallCenter.JiLuChaXun
                 // Column 0 holds the record ID sent to the service.
                 ID = Convert.ToInt32(DataGridView1.Rows[ModifyIndex].Cells[0].Value);
                 DateTime fcalltime = Convert.ToDateTime(DataGridView1.Rows[ModifyIndex].Cells["Tm_CallTime"].Value);
-                int ip = 0;
+                int iresult = 0;
                 // A throwing service call counts as result 0 and reports failure.
                 try
                 {
-                    ip = ser.ModifyCustomRecord(ID, txtLDNum.Text, txtKHName.Text, "", "", Program.member.tm_YhtId, Program.member.tm_TrueName, Program.member.tm_UserId, fcalltime, txtbz.Text, icalltype);
+                    iresult = ser.ModifyCustomRecord(ID, txtLDNum.Text, txtKHName.Text, "", "", Program.member.tm_YhtId, Program.member.tm_TrueName, Program.member.tm_UserId, fcalltime, txtbz.Text, icalltype);
                 }
                 catch
                 {
-                    ip = 0;
+                    iresult = 0;
                 }
                 string calltype = "咨讯";
                 if (icalltype == 1)
@@ -126,7 +126,7 @@ namespace mCallCenter.JiLuChaXun
                 {
                     calltype = "其它";
                 }
-                if (ip > 0)
+                if (iresult > 0)
                 {
                     MessageBox.Show("修改成功", "提示");
                     updatap = true;
@@ -151,16 +151,16 @@ namespace mCallCenter.JiLuChaXun
         {
             try
             {
-                int ip = 0;
+                int iresult = 0;
                 try
                 {
-                    ip = ser.AddCustomRecord(txtLDNum.Text, txtKHName.Text, DateTime.Now, "", "", Program.member.tm_YhtId, Program.member.tm_TrueName, Program.member.tm_UserId, txtbz.Text, icalltype, Program.member.tm_ComUserId);
+                    iresult = ser.AddCustomRecord(txtLDNum.Text, txtKHName.Text, DateTime.Now, "", "", Program.member.tm_YhtId, Program.member.tm_TrueName, Program.member.tm_UserId, txtbz.Text, icalltype, Program.member.tm_ComUserId);
                 }
                 catch
                 {
-                    ip = 0;
+                    iresult = 0;
                 }
-                if (ip > 0)
+                if (iresult > 0)
                 {
                     MessageBox.Show("添加成功", "提示");
                     updatap = true;
@@ -183,7 +183,7 @@ namespace mCallCenter.JiLuChaXun
                     }
                     // A new record goes to the top of the grid, with the service's positive result
                     // stored as its ID.
-                    DataGridView1.Rows.Insert(0, new object[] { ip, txtLDNum.Text, txtKHName.Text, "", DateTime.Now, calltype, txtbz.Text });
+                    DataGridView1.Rows.Insert(0, new object[] { iresult, txtLDNum.Text, txtKHName.Text, "", DateTime.Now, calltype, txtbz.Text });
                 }
                 else
                 {

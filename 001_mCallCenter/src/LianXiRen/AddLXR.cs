@@ -54,20 +54,20 @@ namespace mCallCenter.LianXiRen
                 txtName.Focus();
                 return;
             }
-            int ip = 0;
+            int iresult = 0;
             // A throwing service call counts as result 0 and reports failure.
             try
             {
                 if (ModifyIndex < 0)
-                    ip = sys.s.AddContact(Program.member.tm_YhtId, Program.member.tm_UserId, txtName.Text, cmbSex.Text, dtBirthday.Value.Date, txtMobile.Text, txtDepartment.Text, txtOfficeTel.Text, txtDuty.Text, txtEmail.Text, txtAddress.Text, txtNote.Text, txtQQ.Text, txtMsn.Text, txtHomeTel.Text, txtHobby.Text, txtIndustry.Text);
+                    iresult = sys.s.AddContact(Program.member.tm_YhtId, Program.member.tm_UserId, txtName.Text, cmbSex.Text, dtBirthday.Value.Date, txtMobile.Text, txtDepartment.Text, txtOfficeTel.Text, txtDuty.Text, txtEmail.Text, txtAddress.Text, txtNote.Text, txtQQ.Text, txtMsn.Text, txtHomeTel.Text, txtHobby.Text, txtIndustry.Text);
                 else
-                    ip = sys.s.ModifyContact(Convert.ToInt32(DataGridView1.Rows[ModifyIndex].Cells["tm_ContactId"].Value), txtName.Text, cmbSex.Text, dtBirthday.Value.Date, txtMobile.Text, txtDepartment.Text, txtOfficeTel.Text, txtDuty.Text, txtEmail.Text, txtAddress.Text, txtNote.Text, txtQQ.Text, txtMsn.Text, txtHomeTel.Text, txtHobby.Text, txtIndustry.Text);
+                    iresult = sys.s.ModifyContact(Convert.ToInt32(DataGridView1.Rows[ModifyIndex].Cells["tm_ContactId"].Value), txtName.Text, cmbSex.Text, dtBirthday.Value.Date, txtMobile.Text, txtDepartment.Text, txtOfficeTel.Text, txtDuty.Text, txtEmail.Text, txtAddress.Text, txtNote.Text, txtQQ.Text, txtMsn.Text, txtHomeTel.Text, txtHobby.Text, txtIndustry.Text);
             }
             catch
             {
-                ip = 0;
+                iresult = 0;
             }
-            if (ip <= 0)
+            if (iresult <= 0)
             {
                 MessageBox.Show(ModifyIndex < 0 ? "添加失败" : "修改失败", "提示");
                 return;
@@ -75,7 +75,7 @@ namespace mCallCenter.LianXiRen
             // The row follows LianXiRenMain's columns. An added contact goes to the top with the
             // service's result as its id; an edited one is replaced in place.
             int index = 0;
-            object id = ip;
+            object id = iresult;
             object trueName = Program.member.tm_TrueName;
             if (ModifyIndex >= 0)
             {

@@ -262,7 +262,7 @@ namespace mCallCenter.waihu
                 this.restxt.Visible = true;
                 restxt.Text = rstr;
             }
-            #region 提奥卡
+            #region 停靠
             Point point = new Point(System.Windows.Forms.Cursor.Position.X, System.Windows.Forms.Cursor.Position.Y);
             // PtInRect reads this struct as a Win32 RECT (left, top, right, bottom), so the third
             // and fourth values must be the right and bottom edges, not a width and height.

@@ -13,7 +13,7 @@ namespace mCallCenter.Comm.ImportAndOutPut
         /// Creates the sheet tableName in destFileName with the fixed header row, then inserts one
         /// row per DataTable row.
         /// </summary>
-        public static int ExportToExcel(DataTable listView, string destFileName, string tableName, bool overWrite)
+        public static int ExportToExcel(DataTable dataTable, string destFileName, string tableName, bool overWrite)
         {
             string fields = "";
             string values = "";
@@ -77,28 +77,28 @@ namespace mCallCenter.Comm.ImportAndOutPut
             try
             {
                 int insertCount = 0;
-                for (int i = 0; i < listView.Rows.Count; i++)
+                for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
                     values = "";
                     // The same command is reused for every row, so last row's parameters must be
                     // cleared before this row's are added. The contact's fields go in the order of
                     // headTrue.
                     objCmd.Parameters.Clear();
-                    values += AddValue(objCmd, listView.Rows[i]["tm_Name"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tm_Mobile"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tm_OfficeTel"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tm_Sex"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tm_HomeAddress"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tm_HomeTel"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tm_Email"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tm_QQ"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tm_Msn"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tm_Birthday"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tm_Department"]);
-                    values += AddValue(objCmd, listView.Rows[i]["Industry"]);
-                    values += AddValue(objCmd, listView.Rows[i]["tm_Duty"]);
-                    values += AddValue(objCmd, listView.Rows[i]["Tm_Hobby"]);
-                    values += AddValue(objCmd, listView.Rows[i]["Tm_Note"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_Name"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_Mobile"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_OfficeTel"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_Sex"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_HomeAddress"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_HomeTel"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_Email"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_QQ"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_Msn"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_Birthday"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_Department"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["Industry"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["tm_Duty"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["Tm_Hobby"]);
+                    values += AddValue(objCmd, dataTable.Rows[i]["Tm_Note"]);
 
                     values = values.TrimEnd(',');
                     // Only the values are parameters. The table name and column list are pasted
@@ -209,9 +209,9 @@ namespace mCallCenter.Comm.ImportAndOutPut
 
                string strExcel="SELECT * FROM [Sheet1$]";
       
-               OleDbDataAdapter myCommand=new OleDbDataAdapter(strExcel,strConn);
+               OleDbDataAdapter myAdapter=new OleDbDataAdapter(strExcel,strConn);
                DataSet myDataSet=new DataSet();
-               myCommand.Fill(myDataSet); 
+               myAdapter.Fill(myDataSet); 
                return myDataSet;
             }
             catch (Exception)
@@ -230,9 +230,9 @@ namespace mCallCenter.Comm.ImportAndOutPut
 
                 string strExcel="SELECT * FROM [Sheet1$]";
       
-               OleDbDataAdapter myCommand=new OleDbDataAdapter(strExcel,strConn);
+               OleDbDataAdapter myAdapter=new OleDbDataAdapter(strExcel,strConn);
                DataSet myDataSet=new DataSet();
-               myCommand.Fill(myDataSet); 
+               myAdapter.Fill(myDataSet); 
                return myDataSet;
             }
             catch (Exception)

@@ -252,9 +252,9 @@ namespace mCallCenter.Comm.Sokect
             {
                 #region 归属地查询
                 mCallCenter.tm_webser.tm_webser ws = new mCallCenter.tm_webser.tm_webser();
-                string isLocalYhtid = ws.GetMobileAreaCode(tel.TrimStart('0'));
-                Console.WriteLine(isLocalYhtid);
-                if (isLocalYhtid.Equals("0391") || isLocalYhtid.Equals("391"))
+                string areaCode = ws.GetMobileAreaCode(tel.TrimStart('0'));
+                Console.WriteLine(areaCode);
+                if (areaCode.Equals("0391") || areaCode.Equals("391"))
                 {
                     //本地号码
                 }
