@@ -262,17 +262,8 @@ namespace mCallCenter
             // whq.
             if (Program.WhForm) return;
             Program.WhForm = true;
-            int scWidth = SystemInformation.WorkingArea.Width;
-            int scHeight = SystemInformation.WorkingArea.Height;
-
-            int posX = 0; int posY = 0;
             whq wf = new whq();
 
-            if ((Location.X + this.Width + wf.Width) > scWidth)
-                posX = scWidth - wf.Width;
-            else
-                posX = Location.X + this.Width - 250;
-            posY = Location.Y + 111;
             wf.minEvent += new EventHandler(minEventHandler);
             wf.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             wf.Show();

@@ -347,13 +347,11 @@ namespace mCallCenter
         {
             bool Value = false;
             WebResponse response = null;
-            Stream stream = null;
 
             try
             {
                 HttpWebRequest request=(HttpWebRequest)WebRequest.Create(Url);
                 response=request.GetResponse();
-                stream = response.GetResponseStream();
                 // Responses with a text/ content type are not written, and the method returns
                 // false.
                 if (!response.ContentType.ToLower().StartsWith("text/"))
@@ -361,10 +359,9 @@ namespace mCallCenter
                     Value = SaveBinaryFile(response, FileName);
                 }
             }
-            catch(Exception ex)
+            catch
             {
                 MessageBox.Show("错误1009，与服务器连接超时","登陆");
-                string err=ex.ToString();
             }
             finally
             {

@@ -188,7 +188,7 @@ namespace mCallCenter.JiLuChaXun
                 dlg.Filter = "xls files(*.xls)|*.xls";
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    string filepath = dlg.FileName.ToString();
+                    string filepath = dlg.FileName;
                     excel = new Excel.ApplicationClass();
 
                     Excel.Workbooks objBooks = excel.Workbooks;

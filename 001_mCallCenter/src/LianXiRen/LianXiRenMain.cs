@@ -384,7 +384,7 @@ namespace mCallCenter.LianXiRen
             {
                 if (!Comm.ComData.isEmpBind(tel))
                 {
-                    if (Program.member.tm_balance < (decimal)0.12)
+                    if (Program.member.tm_balance < 0.12m)
                     {
                         MessageBox.Show(this, "余额不足", "提示");
                         return true;
@@ -395,7 +395,7 @@ namespace mCallCenter.LianXiRen
             {
                 if (!Comm.ComData.isPrefBind(tel))
                 {
-                    if (Program.member.tm_balance < (decimal)0.12)
+                    if (Program.member.tm_balance < 0.12m)
                     {
                         MessageBox.Show(this, "余额不足", "提示");
                         return true;
@@ -404,7 +404,7 @@ namespace mCallCenter.LianXiRen
             }
             else
             {
-                if (Program.member.tm_balance < (decimal)0.12)
+                if (Program.member.tm_balance < 0.12m)
                 {
                     MessageBox.Show(this, "余额不足", "提示");
                     return true;
@@ -520,7 +520,7 @@ namespace mCallCenter.LianXiRen
                 sfd.Filter = "xls files(*.xls)|*.xls";
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    string filepath = sfd.FileName.ToString();
+                    string filepath = sfd.FileName;
                     excel = new Microsoft.Office.Interop.Excel.Application();
                     Workbooks objBooks = excel.Workbooks;
                     object missing = System.Reflection.Missing.Value;

@@ -48,7 +48,6 @@ namespace mCallCenter.waihu
         public void SetWindowRegion() // 演示一下Region的绘制 并没有太多的实际意义
         {
             System.Drawing.Drawing2D.GraphicsPath FormPath;              // 窗体外形变量
-            FormPath = new System.Drawing.Drawing2D.GraphicsPath();
 
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
 
@@ -118,7 +117,6 @@ namespace mCallCenter.waihu
             // Used by every keypad button, including * and #. It inserts the button caption at the
             // caret and moves the caret past it.
             int idx = pBooksW1.SelectionStart;
-            int j = pBooksW1.Text.Length;
             string c = ((qImageButton.ImageButton)sender).stringCaption;
             pBooksW1.Text = pBooksW1.Text.Substring(0, idx) + c + pBooksW1.Text.Substring(idx, pBooksW1.Text.Length - idx);
             pBooksW1.SelectionStart = idx + 1;

@@ -122,8 +122,7 @@ namespace mCallCenter.Comm.Sokect
                         }
                         break;
                     case 4://转接响应
-                        int zhuaninFlag = Convert.ToInt32((char)stream.ReadByte());
-                        SMessage.zhuanjie = zhuaninFlag;
+                        SMessage.zhuanjie = Convert.ToInt32((char)stream.ReadByte());
                         break;
                     // These reply types are read but cause no change.
                     case 7:
@@ -204,7 +203,7 @@ namespace mCallCenter.Comm.Sokect
             byte[] type = new byte[2];
             type[0] = 8;/*明确标示为向网关发出的指令*/
             byte[] yhtid = new byte[4];
-            int YhtId = Convert.ToInt32(Program.member.tm_YhtId);
+            int YhtId = Program.member.tm_YhtId;
             yhtid[0] = (byte)(YhtId >> 24);
             yhtid[1] = (byte)(YhtId >> 16);
             yhtid[2] = (byte)(YhtId >> 8);
