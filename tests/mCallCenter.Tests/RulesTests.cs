@@ -13,7 +13,7 @@ using Xunit;
 
 namespace mCallCenter.Tests
 {
-    /// <summary>The rules the jobs rest on that need no server.</summary>
+    /// <summary>The rules of the program that need no server.</summary>
     public class RulesTests
     {
         public RulesTests()
